@@ -663,10 +663,9 @@ public partial class pubvar
         mydic2.wid[627] = 627; mydic2.engword[627] = "secondary"; mydic2.chnword[627] = "(adj.或n.)次級的；第二位的；中等的；副手；次要人物；次要的東西"; mydic2.fn[627] = "secondary"; mydic2.avoiditems[627] = ""; mydic2.rankx[627] = 1; mydic2.preferitems[627] = "";
         mydic2.wid[628] = 628; mydic2.engword[628] = "turbidity"; mydic2.chnword[628] = "(n.)濁度"; mydic2.fn[628] = "turbidity"; mydic2.avoiditems[628] = ""; mydic2.rankx[628] = 1; mydic2.preferitems[628] = "";
         #endregion
-        // Visits source indices 0 through myint - 1. The table above starts writing at index 1, so
-        // slot 0 is whatever it already held. With myinttmp equal to 628, the last entry at index
-        // 628 is not visited.
-        for (int i = 0; i < myint; i++)
+        // Visits source indices 1 through myint, the indices the table above writes. With myinttmp
+        // equal to 628, every entry from index 1 to the last at index 628 is visited.
+        for (int i = 1; i <= myint; i++)
         {
             // x picks which rankx values pass the filter. Every entry above has rankx 1, so only
             // level 0 keeps anything from this table; levels 1 to 4 keep entries only if their

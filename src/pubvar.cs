@@ -270,30 +270,30 @@ public partial class pubvar
 	/// the same length.
 	/// </summary>
 	public class dicwords{
-		public int[] split;
+		public int[] wid;
 		public int[] mytimes;
-		public string[] str1;
-		public string[] str2;
-		public string[] str3;
-		public string[] str4;
-		public string[] str5;
+		public string[] engword;
+		public string[] chnword;
+		public string[] fn;
+		public string[] avoiditems;
+		public string[] preferitems;
 		public bool[] mycheck;
-		public int[] myint1;
+		public int[] rankx;
 
 		/// <summary>
 		/// Stores the caller's array references without copying them, so writes through a field are
 		/// seen by whoever else holds the array.
 		/// </summary>
-		public dicwords(int[] split, int[] mytimes, string[] str1, string[] str2, string[] str3, string[] str4, string[] str5, bool[] mycheck, int[] myint1){
-			this.split = split;
+		public dicwords(int[] wid, int[] mytimes, string[] engword, string[] chnword, string[] fn, string[] avoiditems, string[] preferitems, bool[] mycheck, int[] rankx){
+			this.wid = wid;
 			this.mytimes = mytimes;
-			this.str1 = str1;
-			this.str2 = str2;
-			this.str3 = str3;
-			this.str4 = str4;
-			this.str5 = str5;
+			this.engword = engword;
+			this.chnword = chnword;
+			this.fn = fn;
+			this.avoiditems = avoiditems;
+			this.preferitems = preferitems;
 			this.mycheck = mycheck;
-			this.myint1 = myint1;
+			this.rankx = rankx;
 		}
 	}
 	/// <summary>
@@ -457,7 +457,7 @@ public partial class pubvar
 
 	static public bool[] MydoWindow = new bool[6];
 	public static bool WantToLogut;
-	public static int myinttmp;
+	public static int myinttmp = TotalNumVoc;
 	public static int CutDict = 0;
 
 	private int i;
