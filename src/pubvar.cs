@@ -413,8 +413,8 @@ public partial class pubvar
 	/// runs those initialisers in textual order. Any URL field moved above this line would be
 	/// concatenated with null and come out as a bare path with no host.
 	/// </summary>
-	public static string serverBaseAddr = "http://www.lexora-tw.example";
-	public static string serverBaseAddrSC = "http://www.lexora-cn.example/lexora2";
+	public static string serverBaseAddr = "https://www.lexora-tw.example";
+	public static string serverBaseAddrSC = "https://www.lexora-cn.example/lexora2";
 
 	public static string HelpBaseAddr = "http://www2.lexora-world.example/directions/directions2-cht.php";
 	public static string HelpBaseAddrSC = "http://www2.lexora-world.example/directions/directions2-chs.php";

@@ -40,6 +40,11 @@ public class pubvarTests
 	public void sharedSettingsLoad()
 	{
 		Assert.StartsWith(pubvar.serverBaseAddr, pubvar.LoginURL);
+		// Login, registration and score uploads carry email, password and scores.
+		Assert.StartsWith("https://", pubvar.LoginURL);
+		Assert.StartsWith("https://", pubvar.saveRegURL);
+		Assert.StartsWith("https://", pubvar.SaveScoreURL);
+		Assert.StartsWith("https://", pubvar.serverBaseAddrSC);
 		Assert.Equal(pubvar.TotalNumVoc + 1, pubvar.mydic.wid.Length);
 		Assert.Equal(pubvar.TotalNumVoc + 1, pubvar.mydic2.rankx.Length);
 	}
