@@ -8,12 +8,12 @@ using FSRS;
 public partial class pubvar
 {
     /// <summary>
-    /// Rebuilds the practice list for difficulty level x from the built-in table in mydic2.
+    /// Rebuilds the practice list for a difficulty level from the built-in table in mydic2.
     /// Matching entries are packed to the front of the working dictionary, and myint is left
     /// holding how many were kept. Levels 0 to 4 are handled; any other value keeps nothing and
     /// sets myint to 0.
     /// </summary>
-    public void initMydic(int x)
+    public void initMydic(int level)
     {
         // Next free destination slot. It advances only when an entry is kept, so kept entries stay
         // contiguous from slot 0 and keep the table's order.
@@ -667,10 +667,10 @@ public partial class pubvar
         // equal to 628, every entry from index 1 to the last at index 628 is visited.
         for (int i = 1; i <= myint; i++)
         {
-            // x picks which rankx values pass the filter. Every entry above has rankx 1, so only
+            // level picks which rankx values pass the filter. Every entry above has rankx 1, so only
             // level 0 keeps anything from this table; levels 1 to 4 keep entries only if their
             // rankx has been changed elsewhere.
-            switch (x)
+            switch (level)
             {
                 // Level 4 keeps only entries with rankx exactly 20.
                 case 4:
